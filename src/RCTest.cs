@@ -28,7 +28,7 @@ namespace NORBERIA
         private void m_rc_cmd_timer_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
         {
             byte[] ba_write_data = new byte[1];
-            m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(ba_write_data, (UInt16)AP_to_HMI_CMD.MSG_HMI_RC_DATA, 0);
+            m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(ba_write_data, USBOperator.CI_R_RCChannel, 0);
         }
 
         protected override void OnVisibleChanged(EventArgs e)
@@ -47,7 +47,7 @@ namespace NORBERIA
                 {
                     // Asks the device for its receiver type. The reply arrives in
                     // RecvInfoDataFormUSBHID_CIRecvType and sets the check boxes.
-                    m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, (UInt16)AP_to_HMI_CMD.MSG_GET_RC_TYPE, 0);
+                    m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, USBOperator.CI_R_RCReceiver, 0);
                 }
                 if (this.Visible)
                 {
@@ -333,10 +333,10 @@ namespace NORBERIA
             form_message_box.SetMsgBoxMsg(strarray_calibrate_info[1]);
             form_message_box.SetMsgBoxButtions(MessageBoxButtons.OK);
             form_message_box.ShowDialog();
-            m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, (UInt16)EMCU_to_HMI_CMD.ECC_TO_OP_CMD_RC_CALIBRATION, (byte)ENUM_RCCalibration.ENUM_RC_CALIBRATION_ADC_MIN_MAX);
+            m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, USBOperator.CI_Cali_RC, (byte)ENUM_RCCalibration.ENUM_RC_CALIBRATION_ADC_MIN_MAX);
             form_message_box.SetMsgBoxMsg(strarray_calibrate_info[2]);
             form_message_box.ShowDialog();
-            m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, (UInt16)EMCU_to_HMI_CMD.ECC_TO_OP_CMD_RC_CALIBRATION, (byte)ENUM_RCCalibration.ENUM_RC_CALIBRATION_END);
+            m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, USBOperator.CI_Cali_RC, (byte)ENUM_RCCalibration.ENUM_RC_CALIBRATION_END);
 
             System.Windows.Threading.DispatcherTimer dTimer3Sec = new System.Windows.Threading.DispatcherTimer();
 
@@ -385,7 +385,7 @@ namespace NORBERIA
             }
             // The check boxes are not read back from the device after writing. They change again
             // only when a receiver-type reply arrives.
-            m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(ba_write_data, (UInt16)EMCU_to_HMI_CMD.ECC_TO_OP_CMD_RC_SET_TYPE, 0);
+            m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(ba_write_data, USBOperator.CI_S_RCReceiver, 0);
         }
     }
 }

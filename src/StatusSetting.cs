@@ -46,7 +46,7 @@ namespace NORBERIA
         {
             // Sends the status request over USB on every tick. The reply comes back through
             // RecvInfoDataFormUSBHID_CIRStatus.
-            m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, (UInt32)COMMUICATION_PROTCOL.ENM_MANNUAL_CTR._CMD_CIR_Status, 0);
+            m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, USBOperator.CI_R_Ahrs, 0);
         }
 
         // 可见状态 改变事件

@@ -11,6 +11,21 @@ using UsbLibrary;
 // 管理USB设备，以及与USB设备通讯。
 namespace NORBERIA
 {
+  // CI_Cali_RC 的辅助控制字：遥控器校准的两步
+  public enum ENUM_RCCalibration
+  {
+    ENUM_RC_CALIBRATION_ADC_MIN_MAX,
+    ENUM_RC_CALIBRATION_END,
+  }
+
+  // CI_R_RCReceiver / CI_S_RCReceiver 的遥控接收机类型
+  public enum ENUM_RECEIVER_TYPE_VALUE
+  {
+    ENUM_RECEIVER_TYPE_VALUE_PWM,
+    ENUM_RECEIVER_TYPE_VALUE_PPM,
+    ENUM_RECEIVER_TYPE_VALUE_SBUS,
+  }
+
   public class USBOperator
   {     
     // [0] USB帧头
