@@ -100,7 +100,7 @@ namespace NORBERIA
 
             str_tmp = textBox_Limit_Height.Text;
 			str_tmp = str_tmp.Trim(" \t\r\n".ToCharArray());
-                if (str_tmp.Length == 0 || str_tmp.Trim("0.123456789".ToCharArray()).Length > 0)
+                if (str_tmp.Length == 0 || str_tmp.Trim("0123456789".ToCharArray()).Length > 0)
                 {
                     return;
                 }
@@ -108,7 +108,7 @@ namespace NORBERIA
 
             str_tmp = textBox_Limit_Diameter.Text;
 			str_tmp = str_tmp.Trim(" \t\r\n".ToCharArray());
-                if (str_tmp.Length == 0 || str_tmp.Trim("0.123456789".ToCharArray()).Length > 0)
+                if (str_tmp.Length == 0 || str_tmp.Trim("0123456789".ToCharArray()).Length > 0)
                 {
                     return;
                 }
@@ -134,6 +134,7 @@ namespace NORBERIA
                 // value goes out low byte first at offset i*4.
                 Array.Copy(BitConverter.GetBytes(ui32_data[i]), 0, ui8_data_buf, i * 4, 4);
             }
+            m_b_wait_write_feedback = true;
             m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(ui8_data_buf, 23, 0);
         }
     }

@@ -235,7 +235,7 @@ namespace NORBERIA
             str_hardware_id = ui32_hardware_id.ToString();
 
             this.m_form_main.Invoke(new Delegate_USBHidRecv_FirmwareUpdate_Query(FirmwareUpdate.RecvInfoDataFormUSBHID),
-                this.m_form_main.m_form_firmware_update, str_hardware_edition, str_hardware_id, str_firmware_edtion);
+                this.m_form_main.m_form_firmware_update, str_hardware_id, str_hardware_edition, str_firmware_edtion);
             return;
         }
         // "读取所有PID值应答" 命令代码
