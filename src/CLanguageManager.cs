@@ -918,7 +918,7 @@ namespace NORBERIA
                 // directory, so starting the program from a shortcut or another folder still finds
                 // it. If it is missing or is not well-formed XML, Load throws, the catch below
                 // absorbs it and the language list stays empty.
-                xmldoc.Load(AppDomain.CurrentDomain.BaseDirectory + "Language.xml");
+                xmldoc.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Language.xml"));
                 XmlNode xnode_root = xmldoc.SelectSingleNode("Language");
 
                 // The language list is read from the child element named exactly "LnaguageList",
