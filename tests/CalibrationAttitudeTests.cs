@@ -1,0 +1,24 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static NORBERIA.Tests.PageHelper;
+
+namespace NORBERIA.Tests
+{
+    public class CalibrationAttitudeTests
+    {
+        [Fact]
+        public void ParamsReplyFillsTheTwelveBoxes()
+        {
+            var dialog = new CalibrationAttitude(null);
+
+            CalibrationAttitude.RecvInfoDataFormUSBHID_Params(dialog,
+                new[] { 1, 2, 3 }, new[] { 4, 5, 6 }, new[] { 7, 8, 9 }, new[] { -10, 11, 12 }, 0x55);
+
+            var boxes = new[] { "acc_scale", "acc_base", "gry_sen", "gry_base" }
+                .SelectMany(group => new[] { "x", "y", "z" }.Select(axis => "textBox_" + group + "_" + axis));
+            Assert.Equal(new[] { "1", "2", "3", "4", "5", "6", "7", "8", "9", "-10", "11", "12" },
+                boxes.Select(box => Find<TextBox>(dialog, box).Text));
+        }
+    }
+}
