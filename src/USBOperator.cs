@@ -451,9 +451,9 @@ namespace NORBERIA
         // "设置新固件帧应答" 命令代码
         else if (bt_cmd == CI_Updata_Firmware)
         {
-            // The flag is raised before the copy finishes, so the polling loop in the firmware
-            // writer can see true while the feedback field is still null. The writer checks both.
-            this.b_device_recv_update_frame_status = true;
+            // The flag is raised only after the copy finishes, so the polling loop in the
+            // firmware writer never compares an echo that is still being filled in. The writer
+            // checks both.
             this.btary_device_recv_update_frame_feedback = null;
             if (btary_recv_datas != null && 0 < btary_recv_datas.Length)
             {
@@ -461,6 +461,7 @@ namespace NORBERIA
                 Array.Copy(btary_recv_datas, 0,
                     this.btary_device_recv_update_frame_feedback, 0, btary_recv_datas.Length);
             }
+            this.b_device_recv_update_frame_status = true;
         }
     }
 
@@ -686,7 +687,8 @@ namespace NORBERIA
     public void wirte_firmware_to_device(object sender, DoWorkEventArgs e)//单击"写入固件"按钮执行的操作
     {
         // This runs on a BackgroundWorker, and all status reaches the form through Invoke.
-        // e.Cancel is set on every exit except the extension check.
+        // e.Cancel is set on every failed exit and cleared when the write finishes, so the
+        // worker's result can be read only after a finished write.
         if (false == this.m_form_main.m_cla_usb_operator.m_b_connect_status)//m_b_connect_status USB设备连接状态为假，既没有连接
         {
             this.m_form_main.Invoke(new Delegate_USBHidRecv_FirmwareUpdate_Write_Status(FirmwareUpdate.RecvInfoDataFormUSBHID_WriteFeedBack),
@@ -723,6 +725,7 @@ namespace NORBERIA
                     0,
                     0,
                     FirmwareUpdate.em_firmware_opt_msg.em_file_ext_name_err);
+            e.Cancel = true;
             return;
         }
 
@@ -793,6 +796,7 @@ namespace NORBERIA
 
             //Step4，驱动设备进入固件的工作状态(写新固件帧到设备）,并将每帧固件的发送结果进行显示
             int i_sum_wrong_times = 0;
+            bool b_recv_feedback_is_ok = false;
             // Each chunk gets up to 5 attempts. Each attempt waits about 1 s, as 100 × 10 ms, for
             // an echo.
             do
@@ -809,15 +813,14 @@ namespace NORBERIA
                     Thread.Sleep(10);
                 }
                 //判单设备端返回固件应答数据是否相符
-                bool b_recv_feedback_is_ok = false;
+                b_recv_feedback_is_ok = false;
                 if (true == this.b_device_recv_update_frame_status &&//如果b_device_recv_update_frame_status为假那么不比较
                     null != this.btary_device_recv_update_frame_feedback)//如果btary_device_recv_update_frame_feedback为空那么不比较
                 {
                     b_recv_feedback_is_ok = true;
-                    // The echo is checked over i_temp bytes from the start of the frame, which
-                    // covers the address and length header and not the whole payload or checksum.
-                    // A shorter feedback array throws.
-                    for (int icompare_i = 0; icompare_i < i_temp; icompare_i++)
+                    // The echo is checked over the whole frame: the address and length header, the
+                    // payload and the checksum. A shorter feedback array throws.
+                    for (int icompare_i = 0; icompare_i < fw_datas.Length; icompare_i++)
                     {
                         if (fw_datas[icompare_i] != this.btary_device_recv_update_frame_feedback[icompare_i])
                         {
@@ -839,7 +842,7 @@ namespace NORBERIA
             } while (i_sum_wrong_times < 5);//如果i_sum_wrong_times小于5   
 
             //Step5，判断当前固件帧的发送状态是否成功，若连续发送帧5次后还失败，则停止更新固件，反之则继续发送新的固件帧
-            if (i_sum_wrong_times >= 5)//i_sum_wrong_times达到5则不相符
+            if (false == b_recv_feedback_is_ok)//5次都不相符
             {
                 this.m_form_main.Invoke(new Delegate_USBHidRecv_FirmwareUpdate_Write_Status(FirmwareUpdate.RecvInfoDataFormUSBHID_WriteFeedBack),
                     this.m_form_main.m_form_firmware_update,
@@ -865,7 +868,7 @@ namespace NORBERIA
 
         //Step7，处理完毕
         e.Result = 2;
-        e.Cancel = true;
+        e.Cancel = false;
         return;
     } // public void wirte_firmware_to_device(object sender, DoWorkEventArgs e)
 
