@@ -327,16 +327,15 @@ namespace NORBERIA
                 return;
 
             // The order of these steps matters. The user centres the sticks and closes the dialog.
-            // Then the min/max command is sent. Then the user moves the sticks and closes a second
-            // dialog. Then the end command is sent. ShowDialog blocks, so each command waits for
-            // the dialog before it to close.
+            // Then the min/max command is sent. Then the user closes a second dialog and has 3
+            // seconds to move the sticks, after which the timer sends the end command. ShowDialog
+            // blocks, so each step waits for the dialog before it to close.
             form_message_box.SetMsgBoxMsg(strarray_calibrate_info[1]);
             form_message_box.SetMsgBoxButtions(MessageBoxButtons.OK);
             form_message_box.ShowDialog();
             m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, USBOperator.CI_Cali_RC, (byte)ENUM_RCCalibration.ENUM_RC_CALIBRATION_ADC_MIN_MAX);
             form_message_box.SetMsgBoxMsg(strarray_calibrate_info[2]);
             form_message_box.ShowDialog();
-            m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, USBOperator.CI_Cali_RC, (byte)ENUM_RCCalibration.ENUM_RC_CALIBRATION_END);
 
             System.Windows.Threading.DispatcherTimer dTimer3Sec = new System.Windows.Threading.DispatcherTimer();
 
@@ -348,7 +347,10 @@ namespace NORBERIA
 
        private void dTimer_Tick(object sender, EventArgs e)
         {
-
+            // The 3 seconds for moving the sticks are over: the timer ticks once and the end
+            // command closes the calibration.
+            ((System.Windows.Threading.DispatcherTimer)sender).Stop();
+            m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, USBOperator.CI_Cali_RC, (byte)ENUM_RCCalibration.ENUM_RC_CALIBRATION_END);
         }
 
         /// <summary>
@@ -382,6 +384,11 @@ namespace NORBERIA
             else if (this.checkBox_ReceiverTypeSBus.Checked)
             {
                 ba_write_data[0] = (byte)(ENUM_RECEIVER_TYPE_VALUE.ENUM_RECEIVER_TYPE_VALUE_SBUS);
+            }
+            else
+            {
+                // With no box checked there is no type to write, so nothing is sent.
+                return;
             }
             // The check boxes are not read back from the device after writing. They change again
             // only when a receiver-type reply arrives.

@@ -77,5 +77,19 @@ namespace NORBERIA.Tests
                 Assert.Equal(box == checked_box, Find<CheckBox>(page, box).Checked);
             }
         }
+
+        [Fact]
+        public void CalibrationEndsOnlyAfterTheThreeSecondsForTheSticks()
+        {
+            MainForm form = MainFormWithUsbOperator();
+            var page = new RCTest(form);
+
+            var shown = AnsweringYesOrOk(() => Click(Find<Label>(page, "label_CalibrationRC")));
+
+            Assert.Equal(3, shown.Count);
+            Assert.Equal(1u, ReportsSent(form.m_cla_usb_operator));
+            RunDispatcher(3500);
+            Assert.Equal(2u, ReportsSent(form.m_cla_usb_operator));
+        }
     }
 }
