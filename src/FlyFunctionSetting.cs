@@ -77,42 +77,47 @@ namespace NORBERIA
             string str_tmp = null;
             
 			str_tmp = textBox_ReturnHeight.Text;
-			// Each box is checked in order and the first empty or non-numeric one stops the write
-			// silently, with nothing sent.
+			// Each box is checked in order and the first empty, non-numeric or too large one stops
+			// the write silently, with nothing sent.
 			str_tmp = str_tmp.Trim(" \t\r\n".ToCharArray());
+            UInt32 ui32_return_height;
 				// Trimming digits from both ends leaves text only if some other character is
 				// present, so any sign, space or letter rejects the whole write.
-				if (str_tmp.Length == 0 || str_tmp.Trim("0123456789".ToCharArray()).Length > 0)
+				if (str_tmp.Length == 0 || str_tmp.Trim("0123456789".ToCharArray()).Length > 0
+                    || !UInt32.TryParse(str_tmp, out ui32_return_height))
                 {
                     return;
                 }
-            UInt32 ui32_return_height = Convert.ToUInt32(str_tmp);
 
             str_tmp = textBox_Landing_Voltage.Text;
 			str_tmp = str_tmp.Trim(" \t\r\n".ToCharArray());
-                if (str_tmp.Length == 0 || str_tmp.Trim("0.123456789".ToCharArray()).Length > 0)
+            double f_landing_voltage;
+                if (str_tmp.Length == 0 || str_tmp.Trim("0.123456789".ToCharArray()).Length > 0
+                    || !double.TryParse(str_tmp, out f_landing_voltage))
                 {
                     return;
                 }
                 // The device takes landing voltage in tenths, so 11.1 becomes 111; the cast drops
                 // any further fraction, so 11.15 also becomes 111.
-                UInt32 ui32_landing_voltage = (UInt32)(Convert.ToDouble(str_tmp) * 10.0);
+                UInt32 ui32_landing_voltage = (UInt32)(f_landing_voltage * 10.0);
 
             str_tmp = textBox_Limit_Height.Text;
 			str_tmp = str_tmp.Trim(" \t\r\n".ToCharArray());
-                if (str_tmp.Length == 0 || str_tmp.Trim("0123456789".ToCharArray()).Length > 0)
+            UInt32 ui32_max_fly_height;
+                if (str_tmp.Length == 0 || str_tmp.Trim("0123456789".ToCharArray()).Length > 0
+                    || !UInt32.TryParse(str_tmp, out ui32_max_fly_height))
                 {
                     return;
                 }
-                UInt32 ui32_max_fly_height = Convert.ToUInt32(str_tmp);
 
             str_tmp = textBox_Limit_Diameter.Text;
 			str_tmp = str_tmp.Trim(" \t\r\n".ToCharArray());
-                if (str_tmp.Length == 0 || str_tmp.Trim("0123456789".ToCharArray()).Length > 0)
+            UInt32 ui32_max_fly_diameter;
+                if (str_tmp.Length == 0 || str_tmp.Trim("0123456789".ToCharArray()).Length > 0
+                    || !UInt32.TryParse(str_tmp, out ui32_max_fly_diameter))
                 {
                     return;
                 }
-                UInt32 ui32_max_fly_diameter = Convert.ToUInt32(str_tmp);
 
             // The write packet is thirteen 32-bit slots; only slots 1, 10, 11 and 12 carry edited
             // values and every other slot is sent as zero.

@@ -43,7 +43,7 @@ namespace NORBERIA.Tests
         [InlineData("textBox_ReturnHeight", "")]
         [InlineData("textBox_Landing_Voltage", "11,1")]
         [InlineData("textBox_Limit_Height", "10.5")]
-        [InlineData("textBox_Limit_Diameter", "-5")]
+        [InlineData("textBox_Limit_Diameter", "10.5")]
         public void BoxThatIsNotANumberStopsTheWriteSilently(string box, string text)
         {
             var page = new FlyFunctionSetting(MainFormWithUsbOperator());
