@@ -28,7 +28,7 @@ namespace NORBERIA
         {
             InitializeComponent();
 
-            // Every failure in setup is silently swallowed, so the form may open partly built.
+            // A failure in setup is passed on to the caller, so the form never opens partly built.
             // Later handlers assume m_pagegrp_iteminfo_current is set.
             try
             {
@@ -168,6 +168,7 @@ namespace NORBERIA
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
