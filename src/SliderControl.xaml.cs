@@ -36,8 +36,8 @@ namespace NORBERIA
         public void SetSize(int i_width, int i_height)
         {
             // The right 33 units are kept for the value label, so a width of 200 leaves a slider
-            // 167 wide. A width under 33 makes this negative.
-            SilderCtrl.Width = i_width - 33;
+            // 167 wide. A width under 33 leaves no room, and the slider gets width 0.
+            SilderCtrl.Width = Math.Max(i_width - 33, 0);
             SilderCtrl.Height = i_height;
 
             LabelValue.Width = 33;
