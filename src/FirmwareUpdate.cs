@@ -209,7 +209,7 @@ namespace NORBERIA
 
                 case em_firmware_opt_msg.em_firmware_write_finish:
                     {
-                        string str_info = "文件更新错误";
+                        string str_info = "固件写入完成";
                         CLanguageManager.CLanguageTxtInfo lang_packet = form.m_form_mainform.GetCurrentLanguageTxtInfo();
                         if (lang_packet != null)
                         {

@@ -145,6 +145,10 @@ namespace NORBERIA
         {
             // 判断 连接状态
             bool b_connect_status = this.m_form_mainform.m_cla_usb_operator.m_b_connect_status;
+            if (false == b_connect_status)
+            {
+                return;
+            }
             // The dialog is made once and reused, so it keeps its state between openings.
             // ShowDialog blocks until it closes.
             if ((null == m_form_calibration_attitude))
