@@ -385,10 +385,11 @@ namespace NORBERIA
                 str_txt = str_txt.Substring(0, str_txt.Length - ref_acc_base_x_u.Length);
             }
             double f_result = 0;
-            // Empty or all-whitespace text yields 0.
+            // Empty or all-whitespace text yields 0, and so does text that is no number, such as
+            // "-" or "1.2.3".
             if (str_txt.Length > 0)
             {
-                f_result = Convert.ToDouble(str_txt);
+                double.TryParse(str_txt, out f_result);
             }
 
             return f_result;
@@ -406,11 +407,11 @@ namespace NORBERIA
                 str_txt = str_txt.Substring(0, str_txt.Length - ref_acc_base_x_u.Length);
             }
             int f_result = 0;
-            // Empty or non-numeric text yields 0. Text beyond the int range throws from
-            // Convert.ToInt32.
+            // Empty or non-numeric text yields 0, and so do a lone sign and text beyond the int
+            // range.
             if (str_txt.Length > 0)
             {
-                f_result = Convert.ToInt32(str_txt);
+                Int32.TryParse(str_txt, out f_result);
             }
 
             return f_result;

@@ -20,5 +20,18 @@ namespace NORBERIA.Tests
             Assert.Equal(new[] { "1", "2", "3", "4", "5", "6", "7", "8", "9", "-10", "11", "12" },
                 boxes.Select(box => Find<TextBox>(dialog, box).Text));
         }
+
+        [Theory]
+        [InlineData("textBox_acc_base_x", "button_acc_base_x_inc", "1.2.3", "1.000")]
+        [InlineData("textBox_gry_sen_x", "button_gry_sen_x_inc", "-", "1")]
+        public void StepOnTextThatIsNoNumberStartsFromZero(string box, string button, string text, string stepped)
+        {
+            var dialog = new CalibrationAttitude(null);
+            Find<TextBox>(dialog, box).Text = text;
+
+            Click(Find<Button>(dialog, button));
+
+            Assert.Equal(stepped, Find<TextBox>(dialog, box).Text);
+        }
     }
 }
