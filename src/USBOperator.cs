@@ -813,7 +813,6 @@ namespace NORBERIA
                     Thread.Sleep(10);
                 }
                 //判单设备端返回固件应答数据是否相符
-                b_recv_feedback_is_ok = false;
                 if (true == this.b_device_recv_update_frame_status &&//如果b_device_recv_update_frame_status为假那么不比较
                     null != this.btary_device_recv_update_frame_feedback)//如果btary_device_recv_update_frame_feedback为空那么不比较
                 {
