@@ -23,8 +23,8 @@ namespace NORBERIA
 
         protected override void OnVisibleChanged(EventArgs e)
         {
-            // This runs on both show and hide, sending request code 20 with no payload each time.
-            m_form_status.m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, 20, 0);
+            // This runs on both show and hide, sending CI_R_Ahrs_Parm with no payload each time.
+            m_form_status.m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, USBOperator.CI_R_Ahrs_Parm, 0);
 
             base.OnVisibleChanged(e);
         }
@@ -363,13 +363,14 @@ namespace NORBERIA
                                  };
 
             // 13 ints at 4 bytes each make 52 bytes. BitConverter uses the machine byte order, so
-            // the element order and the endianness must match what the device expects for code 21.
+            // the element order and the endianness must match what the device expects for
+            // CI_S_Ahrs_Parm.
             var ary_params_text = new byte[ary_params.Length * 4];
             for (int ix = 0; ix < ary_params.Length; ix++)
             {
                 Array.Copy(BitConverter.GetBytes(ary_params[ix]), 0, ary_params_text, ix * 4, 4);
             }
-            m_form_status.m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(ary_params_text, 21, 0);
+            m_form_status.m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(ary_params_text, USBOperator.CI_S_Ahrs_Parm, 0);
             // A short pause after each send. Auto-tuning calls this once per status frame.
             Thread.Sleep(5);
         }
@@ -425,11 +426,11 @@ namespace NORBERIA
                                  {
                                      0x55, 0, 0, 0
                                  };
-            m_form_status.m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(ary_params, 24, 0);
-            // The device gets 50 ms before code 20 is sent again, which re-requests the current
-            // values.
+            m_form_status.m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(ary_params, USBOperator.CI_S_Init_Gry, 0);
+            // The device gets 50 ms before CI_R_Ahrs_Parm is sent again, which re-requests the
+            // current values.
             Thread.Sleep(50);
-            m_form_status.m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, 20, 0);
+            m_form_status.m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, USBOperator.CI_R_Ahrs_Parm, 0);
         }
 
         private void button_cali_acc_Click(object sender, EventArgs e)
@@ -437,7 +438,7 @@ namespace NORBERIA
             var ary_params = new byte[1];
 
             // The flag toggles, and the button caption follows it. 1 starts accelerometer
-            // calibration and 0 stops it, both sent with code 24.
+            // calibration and 0 stops it, both sent with CI_S_Init_Gry.
             if (m_b_cali_acc_status)
             {
                 ary_params[0] = 0;
@@ -450,10 +451,10 @@ namespace NORBERIA
                 m_b_cali_acc_status = true;
                 button_cali_acc.Text = "停止加速度校准";
             }
-            m_form_status.m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(ary_params, 24, 0);
+            m_form_status.m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(ary_params, USBOperator.CI_S_Init_Gry, 0);
             Thread.Sleep(50);
-            // After the 50 ms wait, code 25 is sent with no payload.
-            m_form_status.m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, 25, 0);
+            // After the 50 ms wait, CI_Cali_Acc is sent with no payload.
+            m_form_status.m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, USBOperator.CI_Cali_Acc, 0);
         }
     }
 }

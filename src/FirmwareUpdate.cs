@@ -82,7 +82,7 @@ namespace NORBERIA
         }
 
         /// <summary>
-        /// On connect, sends a request with code 2 and no payload through the main form's USB
+        /// On connect, sends CI_R_Firmware with no payload through the main form's USB
         /// operator. On disconnect, resets the three info labels by calling the receive handler
         /// with null strings.
         /// </summary>
@@ -90,7 +90,7 @@ namespace NORBERIA
         {
             if ( b_connect_status == true)
             {
-                m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, (byte)2, 0);
+                m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, USBOperator.CI_R_Firmware, 0);
             }
             else
             {

@@ -17,7 +17,7 @@ namespace NORBERIA
 
         protected override void OnVisibleChanged(EventArgs e)
         {
-            // Becoming visible asks the device for fresh values with request 22; hiding passes
+            // Becoming visible asks the device for fresh values with CI_R_Security; hiding passes
             // false, which sends nothing.
             OnDeviceConnect(this.Visible);
             base.OnVisibleChanged(e);
@@ -32,7 +32,7 @@ namespace NORBERIA
                     //send request data to device
                     if (null != m_form_mainform.m_cla_usb_operator)
                     {
-                        m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, 22, 0);
+                        m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, USBOperator.CI_R_Security, 0);
                     }
                 }
             }
@@ -140,7 +140,7 @@ namespace NORBERIA
                 Array.Copy(BitConverter.GetBytes(ui32_data[i]), 0, ui8_data_buf, i * 4, 4);
             }
             m_b_wait_write_feedback = true;
-            m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(ui8_data_buf, 23, 0);
+            m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(ui8_data_buf, USBOperator.CI_S_Security, 0);
         }
     }
 }

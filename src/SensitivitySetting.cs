@@ -190,7 +190,7 @@ namespace NORBERIA
            if (this.Visible) // 如果显示
            {
                // 请求飞控灵敏度选项。
-               this.m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, 12, 0);
+               this.m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(null, USBOperator.CI_R_PID, 0);
            }
 
            base.OnDeviceConnect(b_connect_status);
@@ -316,9 +316,9 @@ namespace NORBERIA
                Array.Copy(BitConverter.GetBytes(parameter[i32_counter]), 0, buffer1, (i32_counter * 4), 4);
            }
 
-           // Command 13 writes the packed gains. Command 12 is the request sent when the page is
+           // CI_S_PID writes the packed gains. CI_R_PID is the request sent when the page is
            // shown, and its reply is applied by RecvInfoDataFormUSBHID.
-           this.m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(buffer1, 13, 0);
+           this.m_form_mainform.m_cla_usb_operator.SenderPakeToUsart(buffer1, USBOperator.CI_S_PID, 0);
            //延时100ms
            Thread.Sleep(100);
        }

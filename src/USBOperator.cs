@@ -636,8 +636,8 @@ namespace NORBERIA
         hbuf[3] = 0;
         hbuf[4] = (byte)((wLen + 4) & 0xff);
         hbuf[5] = (byte)(((wLen + 4) >> 8) & 0xff);
-        // Byte 6 is the channel, which equals UCmd_To_Usart.
-        hbuf[6] = 0x02;
+        // Byte 6 is the channel.
+        hbuf[6] = UCmd_To_Usart;
 
         uint hbCount = 7;
         uint i = 0;
