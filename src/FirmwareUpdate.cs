@@ -159,7 +159,7 @@ namespace NORBERIA
                         // The percentage is for the label only, e.g. 512 of 2048 sent gives 25%. A
                         // zero total throws DivideByZeroException, and the multiply by 100
                         // overflows int once more than about 21 MB has been sent.
-                        int i_persent = (int)i_send_len * 100 / (int)i_totle_len;
+                        int i_persent = i_send_len * 100 / i_totle_len;
 
                         form.progressBar_WriteProcess.Visible = true;
                         if (form.progressBar_WriteProcess.Minimum != 0)
@@ -170,10 +170,10 @@ namespace NORBERIA
                         // in bytes. Value must stay within Maximum or the setter throws.
                         if (i_totle_len != form.progressBar_WriteProcess.Maximum)
                         {
-                            form.progressBar_WriteProcess.Maximum = (int)i_totle_len;
+                            form.progressBar_WriteProcess.Maximum = i_totle_len;
                         }
 
-                        form.progressBar_WriteProcess.Value = (int)i_send_len;
+                        form.progressBar_WriteProcess.Value = i_send_len;
 
                         string str_info = "固件文件更新";
                         CLanguageManager.CLanguageTxtInfo lang_packet = form.m_form_mainform.GetCurrentLanguageTxtInfo();

@@ -138,7 +138,7 @@ namespace NORBERIA
                 {
                     // All page forms share panel_ClientFrame and fill it. Only one is made visible
                     // at a time, so switching pages means toggling Visible and nothing else.
-                    item.m_clientform.Parent = (Control)panel_ClientFrame;
+                    item.m_clientform.Parent = panel_ClientFrame;
                     item.m_clientform.Dock = DockStyle.Fill;
                     item.m_clientform.Visible = false;
                 }

@@ -266,8 +266,8 @@ namespace NORBERIA
         /// </summary>
         public void SetSW1(UInt32 ui32_value)
         {
-            Color red = Color.FromArgb((int)233, (int)73, (int)52);
-            Color back = Color.FromArgb((int)216, (int)216, (int)216);
+            Color red = Color.FromArgb(233, 73, 52);
+            Color back = Color.FromArgb(216, 216, 216);
 
             label_Manual.BackColor = back;
             label_Hover.BackColor = back;
@@ -285,8 +285,8 @@ namespace NORBERIA
         /// </summary>
         public void SetSW2(UInt32 ui32_value)
         {
-            Color red = Color.FromArgb((int)233, (int)73, (int)52);
-            Color back = Color.FromArgb((int)216, (int)216, (int)216);
+            Color red = Color.FromArgb(233, 73, 52);
+            Color back = Color.FromArgb(216, 216, 216);
 
             label_Normal.BackColor = back;
             label_Around.BackColor = back;

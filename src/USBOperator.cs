@@ -35,31 +35,31 @@ namespace NORBERIA
     public const byte UCmd_To_Usart = 0x02; 
 
     // 通信命令字：读不同参数 
-    public const byte CI_R_Firmware = (byte)(0X02); // 读取固件版本
-    public const byte CI_R_RCChannel = (byte)(0x09); // 得到RC通道原始值
-    public const byte CI_R_Frame = (byte)(0x0A); // 得到机架配置
-    public const byte CI_S_Frame = (byte)(0x0B); // 设定机架配置
-    public const byte CI_R_PID = (byte)(0x0C); // 得到所有PID值
-    public const byte CI_S_PID = (byte)(0x0D); // 设定所有PID值   
-    public const byte CI_Cali_RC = (byte)(0x0E); // 校准RC油门
+    public const byte CI_R_Firmware = 0x02; // 读取固件版本
+    public const byte CI_R_RCChannel = 0x09; // 得到RC通道原始值
+    public const byte CI_R_Frame = 0x0A; // 得到机架配置
+    public const byte CI_S_Frame = 0x0B; // 设定机架配置
+    public const byte CI_R_PID = 0x0C; // 得到所有PID值
+    public const byte CI_S_PID = 0x0D; // 设定所有PID值   
+    public const byte CI_Cali_RC = 0x0E; // 校准RC油门
 
-    public const byte CI_R_RCReceiver = (byte)(0x10); // 读取遥控接收机
-    public const byte CI_S_RCReceiver = (byte)(0x12); // 设置遥控接收机
+    public const byte CI_R_RCReceiver = 0x10; // 读取遥控接收机
+    public const byte CI_S_RCReceiver = 0x12; // 设置遥控接收机
 
-    public const byte CI_R_Ahrs = (byte)(0x13); // 读取传感器姿态
-    public const byte CI_R_Ahrs_Parm = (byte)(0x14); // 读取传感器参数 
-    public const byte CI_S_Ahrs_Parm = (byte)(0x15); // 设定传感器参数
+    public const byte CI_R_Ahrs = 0x13; // 读取传感器姿态
+    public const byte CI_R_Ahrs_Parm = 0x14; // 读取传感器参数 
+    public const byte CI_S_Ahrs_Parm = 0x15; // 设定传感器参数
 
-    public const byte CI_R_Security = (byte)(0x16); // 读取安全性设置参数
-    public const byte CI_S_Security = (byte)(0x17); // 设定安全性参数
+    public const byte CI_R_Security = 0x16; // 读取安全性设置参数
+    public const byte CI_S_Security = 0x17; // 设定安全性参数
 
-    public const byte CI_S_Init_Gry = (byte)(0x18); // 初始化陀螺仪FIFO通道
-    public const byte CI_Cali_Acc = (byte)(0x19); // 校准加速度计
+    public const byte CI_S_Init_Gry = 0x18; // 初始化陀螺仪FIFO通道
+    public const byte CI_Cali_Acc = 0x19; // 校准加速度计
 
     // PC -> 飞控固件更新命令
-    public const byte CI_Updata_Firmware = (byte)(0xC7); // PC机往装控板烧写固件数据
+    public const byte CI_Updata_Firmware = 0xC7; // PC机往装控板烧写固件数据
 
-    public const byte CI_Send_Time_Gap = (byte)(0x50); // 发送数据帧的时间间隔变量
+    public const byte CI_Send_Time_Gap = 0x50; // 发送数据帧的时间间隔变量
 
     // Form_MainForm 窗体类
     private MainForm m_form_main = null;
@@ -225,7 +225,7 @@ namespace NORBERIA
             // The firmware version is byte 1, a dot, then a 16-bit little-endian minor. Bytes
             // 0x03,0x05,0x01 give "3.261".
             str_firmware_edtion = btary_recv_datas[1].ToString() + "." +
-                ((int)(btary_recv_datas[2] | btary_recv_datas[3] << 8)).ToString();
+                (btary_recv_datas[2] | btary_recv_datas[3] << 8).ToString();
             ui32_hardware_id =
                 (uint)btary_recv_datas[4] |
                 (uint)btary_recv_datas[5] << 8 |
@@ -253,7 +253,7 @@ namespace NORBERIA
             {
                 // Six little-endian 32-bit words start at payload offset 0; only the first five
                 // are used below.
-                ui32ary[i] = (uint)((uint)btary_recv_datas[i * 4 + 3] << 24 | (uint)btary_recv_datas[i * 4 + 2] << 16 | (uint)btary_recv_datas[i * 4 + 1] << 8 | (uint)btary_recv_datas[i * 4]);
+                ui32ary[i] = (uint)btary_recv_datas[i * 4 + 3] << 24 | (uint)btary_recv_datas[i * 4 + 2] << 16 | (uint)btary_recv_datas[i * 4 + 1] << 8 | (uint)btary_recv_datas[i * 4];
             }
             // Each word packs three 10-bit gains at bits 0, 10 and 20, each ranging 0-1023. The
             // word 0x00100C03 unpacks to 3, 3 and 1.
@@ -292,7 +292,7 @@ namespace NORBERIA
             ui32ary = new uint[1];
             for (int i = 0; i < 1; i++)
             {
-                ui32ary[i] = (uint)((uint)btary_recv_datas[i * 4 + 3] << 24 | (uint)btary_recv_datas[i * 4 + 2] << 16 | (uint)btary_recv_datas[i * 4 + 1] << 8 | (uint)btary_recv_datas[i * 4]);
+                ui32ary[i] = (uint)btary_recv_datas[i * 4 + 3] << 24 | (uint)btary_recv_datas[i * 4 + 2] << 16 | (uint)btary_recv_datas[i * 4 + 1] << 8 | (uint)btary_recv_datas[i * 4];
             }
 
             this.m_form_main.Invoke(new Delegate_USBHidRecv_FrameSetting_Query(FrameSetting.RecvInfoDataFormUSBHID),
@@ -306,7 +306,7 @@ namespace NORBERIA
             ui32ary = new uint[13];
             for (int i = 0; i < 13; i++)
             {
-                ui32ary[i] = (uint)((uint)btary_recv_datas[i * 4 + 3] << 24 | (uint)btary_recv_datas[i * 4 + 2] << 16 | (uint)btary_recv_datas[i * 4 + 1] << 8 | (uint)btary_recv_datas[i * 4]);
+                ui32ary[i] = (uint)btary_recv_datas[i * 4 + 3] << 24 | (uint)btary_recv_datas[i * 4 + 2] << 16 | (uint)btary_recv_datas[i * 4 + 1] << 8 | (uint)btary_recv_datas[i * 4];
             }
             // Thirteen words are read, but only words 6 to 11 reach the form, as the four stick
             // axes and two switches.
@@ -325,42 +325,42 @@ namespace NORBERIA
             {
                 // These are signed words, so a top byte of 0xFF yields a negative value, as sensor
                 // offsets need.
-                i32ary[i] = (int)(btary_recv_datas[i * 4 + 3] << 24 |
+                i32ary[i] = btary_recv_datas[i * 4 + 3] << 24 |
                     btary_recv_datas[i * 4 + 2] << 16 |
                     btary_recv_datas[i * 4 + 1] << 8 |
-                    btary_recv_datas[i * 4]);
+                    btary_recv_datas[i * 4];
             }
             double[] f_roll_pitch_yaw =
                 {
-                    (double)(i32ary[0]) / 10.0,
-                    (double)((i32ary[1]) / 10.0),
-                    (double)(i32ary[2])
+                    i32ary[0] / 10.0,
+                    i32ary[1] / 10.0,
+                    i32ary[2]
                 };
             double[] f_gyro_xryz =
                 {
-                    (double)(i32ary[3]) / 100.0,
-	                (double)(i32ary[4]) / 100.0,
-                    (double)(i32ary[5]) / 100.0
+                    i32ary[3] / 100.0,
+	                i32ary[4] / 100.0,
+                    i32ary[5] / 100.0
                 };
             double[] f_acc_xyzn =
                 {
-                    (double)(i32ary[6]) / 100.0,
-	                (double)(i32ary[7]) / 100.0,
-	                (double)(i32ary[8]) / 100.0 ,
-                    (double)(i32ary[9]) / 100.0
+                    i32ary[6] / 100.0,
+	                i32ary[7] / 100.0,
+	                i32ary[8] / 100.0 ,
+                    i32ary[9] / 100.0
                 };
             int[] i_mag_xyz =
                 {
-                    (int)(i32ary[10]),
-	                (int)(i32ary[11]),
-	                (int)(i32ary[12])
+                    i32ary[10],
+	                i32ary[11],
+	                i32ary[12]
                 };
-            double fAltitude = (double)(i32ary[13]) / 10.0;
-            double fBatterry = (double)(i32ary[14]) / 100.0;
+            double fAltitude = i32ary[13] / 10.0;
+            double fBatterry = i32ary[14] / 100.0;
             double[] f_gps_xy =
                 {
-                    (double)(i32ary[15]) / 10000000.0,
-	                (double)(i32ary[16]) / 10000000.0
+                    i32ary[15] / 10000000.0,
+	                i32ary[16] / 10000000.0
                 };
             uint ui32_satellite_count = (uint)(i32ary[17]);
             this.m_form_main.Invoke(new Delegate_USBHidRecv_StatusSetting_CIRStatus_Query(StatusSetting.RecvInfoDataFormUSBHID_CIRStatus),
@@ -384,36 +384,36 @@ namespace NORBERIA
             i32ary = new int[13];
             for (int i = 0; i < 13; i++)
             {
-                i32ary[i] = (int)(btary_recv_datas[i * 4 + 3] << 24 |
+                i32ary[i] = btary_recv_datas[i * 4 + 3] << 24 |
                     btary_recv_datas[i * 4 + 2] << 16 |
                     btary_recv_datas[i * 4 + 1] << 8 |
-                    btary_recv_datas[i * 4]);
+                    btary_recv_datas[i * 4];
             }
             int[] acc_xyz_scale =
                     {
-                        (int)(i32ary[0]),
-	                    (int)(i32ary[1]),
-	                    (int)(i32ary[2])
+                        i32ary[0],
+	                    i32ary[1],
+	                    i32ary[2]
                     };
             int[] acc_xyz_base =
                 {
-                    (int)(i32ary[3]),
-	                (int)(i32ary[4]),
-	                (int)(i32ary[5])
+                    i32ary[3],
+	                i32ary[4],
+	                i32ary[5]
                 };
             int[] gyr_xyz_scale =
                 {
-                    (int)(i32ary[6]),
-	                (int)(i32ary[7]),
-	                (int)(i32ary[8])
+                    i32ary[6],
+	                i32ary[7],
+	                i32ary[8]
                 };
             int[] gyr_xyz_base =
                 {
-                    (int)(i32ary[9]),
-	                (int)(i32ary[10]),
-	                (int)(i32ary[11])
+                    i32ary[9],
+	                i32ary[10],
+	                i32ary[11]
                 };
-            int gry_cmd = (int)(i32ary[12]);
+            int gry_cmd = i32ary[12];
             this.m_form_main.Invoke(new Delegate_USBHidRecv_CalibrationAttitude_Params_Query(CalibrationAttitude.RecvInfoDataFormUSBHID_Params),
                 this.m_form_main.m_form_status_setting.m_form_calibration_attitude,
                 acc_xyz_scale,
@@ -431,20 +431,20 @@ namespace NORBERIA
             ui32ary = new uint[14];
             for (int i = 0; i < 14; i++)
             {
-                ui32ary[i] = (uint)((uint)btary_recv_datas[i * 4 + 3] << 24 |
+                ui32ary[i] = (uint)btary_recv_datas[i * 4 + 3] << 24 |
                     (uint)btary_recv_datas[i * 4 + 2] << 16 |
                     (uint)btary_recv_datas[i * 4 + 1] << 8 |
-                    (uint)btary_recv_datas[i * 4]);
+                    (uint)btary_recv_datas[i * 4];
             }
             // Only words 0, 1, 10, 11 and 12 of the fourteen are used. Word 0 is scaled by 0.01
             // and word 1 by 0.1, so 1180 becomes 11.8 and 105 becomes 10.5.
             this.m_form_main.Invoke(new Delegate_USBHidRecv_FlyFunctionSetting_Query(FlyFunctionSetting.RecvInfoDataFormUSBHID),
                 this.m_form_main.m_form_fly_function_setting,
-                (uint)ui32ary[10],
-                (double)ui32ary[0] * 0.01,
-                (double)ui32ary[1] * 0.1,
-                (uint)ui32ary[11],
-                (uint)ui32ary[12]
+                ui32ary[10],
+                ui32ary[0] * 0.01,
+                ui32ary[1] * 0.1,
+                ui32ary[11],
+                ui32ary[12]
                 );
             return;
         }
@@ -605,7 +605,7 @@ namespace NORBERIA
         m_btary_Buf_0[0] = 0x00;
         m_btary_Buf_0[1] = (byte)((wLen - 4) & 0xff);
         m_btary_Buf_0[2] = (byte)(((wLen - 4) >> 8) & 0xff);
-        m_btary_Buf_0[3] = (byte)(bt_cmd);
+        m_btary_Buf_0[3] = bt_cmd;
 
         if (btary_send_data != null && 0 < btary_send_data.Length)
         {
