@@ -86,9 +86,6 @@ namespace NORBERIA
     // 构造函数
     public USBOperator(MainForm formMain)
     {
-        int nResult;
-        string hexValueString;
-
         this.m_form_main = formMain;
         this.m_btary_UsbBuf_Rx = new byte[1024];
         this.m_btary_UsbBuf_Tx = new byte[1024];
@@ -105,15 +102,8 @@ namespace NORBERIA
         this.m_usbhid_port.OnDataSend += new System.EventHandler(this.usbhid_OnDataSend);
 
         // 设置USB设备的PID，VID
-        hexValueString = "5756"; // 22358
-        nResult = Int32.Parse(hexValueString,
-            System.Globalization.NumberStyles.HexNumber);
-        this.m_usbhid_port.ProductId = nResult;
-
-        hexValueString = "0483";  // 1155
-        nResult = Int32.Parse(hexValueString,
-            System.Globalization.NumberStyles.HexNumber);
-        this.m_usbhid_port.VendorId = nResult;
+        this.m_usbhid_port.ProductId = 0x5756;
+        this.m_usbhid_port.VendorId = 0x0483;
 
         // 开始USB热插拔监测
         // Starts looking for connection and disconnection of the device.
