@@ -9,8 +9,8 @@ namespace NORBERIA
 {
     public partial class MainForm : Form
     {
-        private List<CPageGrpInteInfo> m_pagegrp_iteminfo_list;
-        private CPageGrpInteInfo m_pagegrp_iteminfo_current;
+        private List<CPageGrpItemInfo> m_pagegrp_iteminfo_list;
+        private CPageGrpItemInfo m_pagegrp_iteminfo_current;
 
         public CLanguageManager m_cla_language_magr;
 
@@ -58,12 +58,12 @@ namespace NORBERIA
 
                 // List order is the same as the order of the left-hand page buttons, from top to
                 // bottom. Index 0 is the page shown at start-up.
-                m_pagegrp_iteminfo_list = new List<CPageGrpInteInfo>();
-                CPageGrpInteInfo pagegrp_iteminfo = null;
+                m_pagegrp_iteminfo_list = new List<CPageGrpItemInfo>();
+                CPageGrpItemInfo pagegrp_iteminfo = null;
 
                 #region PageFirmwareUpdate
                 m_form_firmware_update = new FirmwareUpdate(this);
-                pagegrp_iteminfo = new CPageGrpInteInfo();
+                pagegrp_iteminfo = new CPageGrpItemInfo();
                 pagegrp_iteminfo.m_panel = panel_PageFirmwareUpdate;
                 pagegrp_iteminfo.m_picturebox = pictureBox_PageFirmwareUpdate;
                 pagegrp_iteminfo.m_img_normal = Properties.Resources_Main.Btn_FirmwareUpdate_Normal;
@@ -75,7 +75,7 @@ namespace NORBERIA
 
                 #region PageSensitivitySetting
                 m_form_sensitivity_setting = new SensitivitySetting(this);
-                pagegrp_iteminfo = new CPageGrpInteInfo();
+                pagegrp_iteminfo = new CPageGrpItemInfo();
                 pagegrp_iteminfo.m_panel = panel_PageSensitivitySetting;
                 pagegrp_iteminfo.m_picturebox = pictureBox_PageSensitivitySetting;
                 pagegrp_iteminfo.m_img_normal = Properties.Resources_Main.Btn_SensitivitySetting_Normal;
@@ -87,7 +87,7 @@ namespace NORBERIA
 
                 #region PageFrameSetting
                 m_form_frame_setting = new FrameSetting(this);
-                pagegrp_iteminfo = new CPageGrpInteInfo();
+                pagegrp_iteminfo = new CPageGrpItemInfo();
                 pagegrp_iteminfo.m_panel = panel_PageFrameSetting;
                 pagegrp_iteminfo.m_picturebox = pictureBox_PageFrameSetting;
                 pagegrp_iteminfo.m_img_normal = Properties.Resources_Main.Btn_FrameSetting_Normal;
@@ -99,7 +99,7 @@ namespace NORBERIA
 
                 #region PageFlyFunctionSetting
                 m_form_fly_function_setting = new FlyFunctionSetting(this);
-                pagegrp_iteminfo = new CPageGrpInteInfo();
+                pagegrp_iteminfo = new CPageGrpItemInfo();
                 pagegrp_iteminfo.m_panel = panel_PageFlyFunctionSetting;
                 pagegrp_iteminfo.m_picturebox = pictureBox_PageFlyFunctionSetting;
                 pagegrp_iteminfo.m_img_normal = Properties.Resources_Main.Btn_FlyFunctionSetting_Normal;
@@ -111,7 +111,7 @@ namespace NORBERIA
 
                 #region PageRCTest
                 m_form_rc_test = new RCTest(this);
-                pagegrp_iteminfo = new CPageGrpInteInfo();
+                pagegrp_iteminfo = new CPageGrpItemInfo();
                 pagegrp_iteminfo.m_panel = panel_PageRCTest;
                 pagegrp_iteminfo.m_picturebox = pictureBox_PageRCTest;
                 pagegrp_iteminfo.m_img_normal = Properties.Resources_Main.Btn_RCTest_Normal;
@@ -123,7 +123,7 @@ namespace NORBERIA
 
                 #region PageStatusSetting
                 m_form_status_setting = new StatusSetting(this);
-                pagegrp_iteminfo = new CPageGrpInteInfo();
+                pagegrp_iteminfo = new CPageGrpItemInfo();
                 pagegrp_iteminfo.m_panel = panel_PageStatusSetting;
                 pagegrp_iteminfo.m_picturebox = pictureBox_PageStatusSetting;
                 pagegrp_iteminfo.m_img_normal = Properties.Resources_Main.Btn_StatusSetting_Normal;
@@ -430,7 +430,7 @@ namespace NORBERIA
         /// Links one navigation button (its panel, icon and label) to its page form, along with the
         /// normal and hover images and colours used to show selection.
         /// </summary>
-        private class CPageGrpInteInfo
+        private class CPageGrpItemInfo
         {
             public Panel m_panel;
             public PictureBox m_picturebox;
