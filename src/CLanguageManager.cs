@@ -739,7 +739,7 @@ namespace NORBERIA
             /// <summary>
             /// 项目：高度【Label】
             /// </summary>
-            public CXMLItem cla_label_Attitude;
+            public CXMLItem cla_label_Altitude;
             /// <summary>
             /// 项目：电量【Label】
             /// </summary>
@@ -771,11 +771,8 @@ namespace NORBERIA
                 m_list_xml_item.Add(cla_label_Acceleration);
                 cla_label_Magnet = new CXMLItem("label_Magnet");
                 m_list_xml_item.Add(cla_label_Magnet);
-                // The XML key here is "label_Altitude" even though the field is named
-                // cla_label_Attitude. The key string, not the field name, is what must match the
-                // file.
-                cla_label_Attitude = new CXMLItem("label_Altitude");
-                m_list_xml_item.Add(cla_label_Attitude);
+                cla_label_Altitude = new CXMLItem("label_Altitude");
+                m_list_xml_item.Add(cla_label_Altitude);
                 cla_label_Battery = new CXMLItem("label_Battery");
                 m_list_xml_item.Add(cla_label_Battery);
                 cla_label_GPS = new CXMLItem("label_GPS");

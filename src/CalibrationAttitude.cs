@@ -126,10 +126,10 @@ namespace NORBERIA
                 return;
             }
 
-            var ref_acc_base_x_f = ConverTxtToDouble(entity.Text) + f_change_inc;
+            var f_acc_change_base = ConverTxtToDouble(entity.Text) + f_change_inc;
             // Same as above: setting Text raises TextChanged, which returns early because the
             // sender is not a button.
-            entity.Text = ref_acc_base_x_f.ToString("F3");
+            entity.Text = f_acc_change_base.ToString("F3");
         }
 
         private void button_acc_base_auto_Click(object sender, EventArgs e)
@@ -193,9 +193,9 @@ namespace NORBERIA
                 return;
             }
 
-            var ref_gyro_sen_x_i = ConverTxtToInt(entity.Text) + i_change_inc;
+            var i_gyro_change_sen = ConverTxtToInt(entity.Text) + i_change_inc;
             // Gyro sensitivity is stepped and shown as an integer, with no decimal places.
-            entity.Text = ref_gyro_sen_x_i.ToString();
+            entity.Text = i_gyro_change_sen.ToString();
         }
 
         private void textBox_gry_base_hanged(object sender, EventArgs e)
@@ -212,7 +212,7 @@ namespace NORBERIA
         public void RecvInfoDataFormUSBHID_CIRStatus(double[] fary_roll_pitch_yaw,
                                                             double[] fary_gyro_xyz,
                                                             double[] fary_acc_xyzn,
-                                                            int[] fary_mag_xyz,
+                                                            int[] i32ary_mag_xyz,
                                                             double f_altitude,
                                                             double f_batterry,
                                                             double[] fary_gps_xy,
@@ -380,10 +380,10 @@ namespace NORBERIA
             // Only leading whitespace is removed. Trailing text is cut by the step below.
             str_txt = str_txt.TrimStart(" \t\r\n".ToCharArray());
 
-            var ref_acc_base_x_u = str_txt.TrimStart("+-0.123456789".ToCharArray());
-            if (ref_acc_base_x_u.Length > 0)
+            var str_txt_rest = str_txt.TrimStart("+-0.123456789".ToCharArray());
+            if (str_txt_rest.Length > 0)
             {
-                str_txt = str_txt.Substring(0, str_txt.Length - ref_acc_base_x_u.Length);
+                str_txt = str_txt.Substring(0, str_txt.Length - str_txt_rest.Length);
             }
             double f_result = 0;
             // Empty or all-whitespace text yields 0, and so does text that is no number, such as
@@ -402,20 +402,20 @@ namespace NORBERIA
 
             // The dot is not in this set, so "1.500" becomes "1". Values shown with F3 are
             // truncated to whole numbers when written.
-            var ref_acc_base_x_u = str_txt.TrimStart("+-0123456789".ToCharArray());
-            if (ref_acc_base_x_u.Length > 0)
+            var str_txt_rest = str_txt.TrimStart("+-0123456789".ToCharArray());
+            if (str_txt_rest.Length > 0)
             {
-                str_txt = str_txt.Substring(0, str_txt.Length - ref_acc_base_x_u.Length);
+                str_txt = str_txt.Substring(0, str_txt.Length - str_txt_rest.Length);
             }
-            int f_result = 0;
+            int i_result = 0;
             // Empty or non-numeric text yields 0, and so do a lone sign and text beyond the int
             // range.
             if (str_txt.Length > 0)
             {
-                Int32.TryParse(str_txt, out f_result);
+                Int32.TryParse(str_txt, out i_result);
             }
 
-            return f_result;
+            return i_result;
         }
 
         private void button_init_gry_Click(object sender, EventArgs e)

@@ -84,7 +84,7 @@ namespace NORBERIA
             this.label_GyroScope.Text = lang_packet.m_cla_status_setting.cla_label_GyroScope.m_str_text;
             this.label_Acceleration.Text = lang_packet.m_cla_status_setting.cla_label_Acceleration.m_str_text;
             this.label_Magnet.Text = lang_packet.m_cla_status_setting.cla_label_Magnet.m_str_text;
-            this.label_Altitude.Text = lang_packet.m_cla_status_setting.cla_label_Attitude.m_str_text;
+            this.label_Altitude.Text = lang_packet.m_cla_status_setting.cla_label_Altitude.m_str_text;
             this.label_Battery.Text = lang_packet.m_cla_status_setting.cla_label_Battery.m_str_text;
             this.label_GPS.Text = lang_packet.m_cla_status_setting.cla_label_GPS.m_str_text;
             this.label_SatelliteCount.Text = lang_packet.m_cla_status_setting.cla_label_SatelliteCount.m_str_text;
@@ -94,7 +94,7 @@ namespace NORBERIA
         }
 
         // 接收来自USB_HID 的指令---0x13 CIR状态
-        public static void RecvInfoDataFormUSBHID_CIRStatus(StatusSetting form, double[] fary_roll_pitch_yaw, double[] fary_gyro_xyz, double[] fary_acc_xyzn, Int32[] fary_mag_xyz, double f_altitude, double f_batterry, double[] fary_gps_xy, UInt32 ui32_satellite_count)
+        public static void RecvInfoDataFormUSBHID_CIRStatus(StatusSetting form, double[] fary_roll_pitch_yaw, double[] fary_gyro_xyz, double[] fary_acc_xyzn, Int32[] i32ary_mag_xyz, double f_altitude, double f_batterry, double[] fary_gps_xy, UInt32 ui32_satellite_count)
         {
             // A reply that comes in after the panel is hidden is dropped. The text boxes and the
             // 3D model are only written while the panel is visible.
@@ -116,9 +116,9 @@ namespace NORBERIA
             form.textBox_Acceleration3.Text = fary_acc_xyzn[2].ToString("F2");
             form.textBox_Acceleration4.Text = fary_acc_xyzn[3].ToString("F2");
 
-            form.textBox_Magnet1.Text = fary_mag_xyz[0].ToString("F2");
-            form.textBox_Magnet2.Text = fary_mag_xyz[1].ToString("F2");
-            form.textBox_Magnet3.Text = fary_mag_xyz[2].ToString("F2");
+            form.textBox_Magnet1.Text = i32ary_mag_xyz[0].ToString("F2");
+            form.textBox_Magnet2.Text = i32ary_mag_xyz[1].ToString("F2");
+            form.textBox_Magnet3.Text = i32ary_mag_xyz[2].ToString("F2");
 
             // 高度
             form.textBox_Attitude1.Text = f_altitude.ToString();
@@ -136,7 +136,7 @@ namespace NORBERIA
             {
                 // The calibration dialog is kept after it closes, so it keeps getting these
                 // updates.
-                form.m_form_calibration_attitude.RecvInfoDataFormUSBHID_CIRStatus(fary_roll_pitch_yaw, fary_gyro_xyz, fary_acc_xyzn, fary_mag_xyz, f_altitude,  f_batterry, fary_gps_xy, ui32_satellite_count);
+                form.m_form_calibration_attitude.RecvInfoDataFormUSBHID_CIRStatus(fary_roll_pitch_yaw, fary_gyro_xyz, fary_acc_xyzn, i32ary_mag_xyz, f_altitude,  f_batterry, fary_gps_xy, ui32_satellite_count);
             }
         }
 

@@ -326,7 +326,7 @@ namespace NORBERIA
                     i32ary[1] / 10.0,
                     i32ary[2]
                 };
-            double[] f_gyro_xryz =
+            double[] f_gyro_xyz =
                 {
                     i32ary[3] / 100.0,
 	                i32ary[4] / 100.0,
@@ -356,7 +356,7 @@ namespace NORBERIA
             this.m_form_main.Invoke(new Delegate_USBHidRecv_StatusSetting_CIRStatus_Query(StatusSetting.RecvInfoDataFormUSBHID_CIRStatus),
                 this.m_form_main.m_form_status_setting,
                 f_roll_pitch_yaw,
-                f_gyro_xryz,
+                f_gyro_xyz,
                 f_acc_xyzn,
                 i_mag_xyz,
                 fAltitude,
@@ -555,11 +555,11 @@ namespace NORBERIA
 
         // 线程发送函数
         this.m_i_UsbTxCnt = 0;
-        BackgroundWorker m_cls_bgWorker;
+        BackgroundWorker cls_bgWorker;
         // A new worker runs per call, so overlapping calls send concurrently over shared state.
-        m_cls_bgWorker = new BackgroundWorker();
-        m_cls_bgWorker.DoWork += new DoWorkEventHandler(this.ThreadDoSend);//当使用 RunWorkerAsync 启动后台操作时发生
-        m_cls_bgWorker.RunWorkerAsync();   
+        cls_bgWorker = new BackgroundWorker();
+        cls_bgWorker.DoWork += new DoWorkEventHandler(this.ThreadDoSend);//当使用 RunWorkerAsync 启动后台操作时发生
+        cls_bgWorker.RunWorkerAsync();   
        
     }// public void Usb_PackSend(byte uCmd, byte[] databuf, int wLen)//数据封包
 
@@ -577,35 +577,35 @@ namespace NORBERIA
         {
             wLen += (uint)(btary_send_data.Length);
         }
-        byte[] m_btary_Buf_0 = null;
+        byte[] btary_frame = null;
 
         // A non-negative sub-index adds one byte at offset 4 and shifts the data to offset 5.
         // Passing -1 omits that byte. Only the low 8 bits are kept.
         if (0 <= i_cmd_sub_index)
         {
             wLen++;
-            m_btary_Buf_0 = new byte[wLen];
-            m_btary_Buf_0[4] = (byte)(i_cmd_sub_index & 0xff);
+            btary_frame = new byte[wLen];
+            btary_frame[4] = (byte)(i_cmd_sub_index & 0xff);
         }
         else
         {
-            m_btary_Buf_0 = new byte[wLen];
+            btary_frame = new byte[wLen];
         }
 
-        m_btary_Buf_0[0] = 0x00;
-        m_btary_Buf_0[1] = (byte)((wLen - 4) & 0xff);
-        m_btary_Buf_0[2] = (byte)(((wLen - 4) >> 8) & 0xff);
-        m_btary_Buf_0[3] = bt_cmd;
+        btary_frame[0] = 0x00;
+        btary_frame[1] = (byte)((wLen - 4) & 0xff);
+        btary_frame[2] = (byte)(((wLen - 4) >> 8) & 0xff);
+        btary_frame[3] = bt_cmd;
 
         if (btary_send_data != null && 0 < btary_send_data.Length)
         {
             if (0 <= i_cmd_sub_index)
             {
-                Array.Copy(btary_send_data, 0, m_btary_Buf_0, 5, btary_send_data.Length);
+                Array.Copy(btary_send_data, 0, btary_frame, 5, btary_send_data.Length);
             }
             else
             {
-                Array.Copy(btary_send_data, 0, m_btary_Buf_0, 4, btary_send_data.Length);
+                Array.Copy(btary_send_data, 0, btary_frame, 4, btary_send_data.Length);
             }
         }
 
@@ -633,7 +633,7 @@ namespace NORBERIA
         uint i = 0;
         for (uint j = 7; (j < 64) && (i < wLen); j++)
         {
-            hbuf[hbCount++] = m_btary_Buf_0[i++];
+            hbuf[hbCount++] = btary_frame[i++];
         }
         if (this.m_usbhid_port.SpecifiedDevice != null)
         {
@@ -662,7 +662,7 @@ namespace NORBERIA
 
             for (uint j = 3; (j < 64) && (i < wLen); j++)
             {
-                hbuf[j] = m_btary_Buf_0[i++];
+                hbuf[j] = btary_frame[i++];
             }
 
             if (this.m_usbhid_port.SpecifiedDevice != null)
@@ -871,7 +871,7 @@ namespace NORBERIA
     private delegate void Delegate_USBHidRecv_RCTest_CIRCValue_Query(RCTest form, uint ui32_lr_value, uint ui32_ud_value, uint ui32_bf_value, uint ui32_ard_value, uint ui32_sw1, uint ui32_sw2);
     private delegate void Delegate_USBHidRecv_RCTest_CIRReceiver_Query(RCTest form, int i32_type);
     private delegate void Delegate_USBHidRecv_SensitivirySetting_Query(SensitivitySetting form, uint[] ui32_pitch_cs, uint[] ui32_roll_cs, uint[] ui32_yaw_cs, uint[] ui32_altitude_pi, uint[] ui32_hover_pi);
-    private delegate void Delegate_USBHidRecv_StatusSetting_CIRStatus_Query(StatusSetting form, double[] fary_roll_pitch_yaw, double[] fary_gyro_xyz, double[] fary_acc_xyzn, int[] fary_mag_xyz, double f_altitude, double f_batterry, double[] fary_gps_xy, uint ui32_satellite_count);
+    private delegate void Delegate_USBHidRecv_StatusSetting_CIRStatus_Query(StatusSetting form, double[] fary_roll_pitch_yaw, double[] fary_gyro_xyz, double[] fary_acc_xyzn, int[] i32ary_mag_xyz, double f_altitude, double f_batterry, double[] fary_gps_xy, uint ui32_satellite_count);
       
   } // public class USBOperator
 
